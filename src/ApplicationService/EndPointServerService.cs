@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Security;
+using System.Security.Principal;
+using GaltaNorEndPointRuntime.ApplicationServices;
+using GaltaNorEndPointRuntime.Infrastructure.Runtime.Abstract;
+
+namespace DrataRen.ApplicationService
+{
+    /// <summary>
+    /// Derives from MarshalByRefObject so it can be called across application domain boundaries.
+    /// </summary>
+    internal class EndPointServerService : MarshalByRefObject, IProgram
+    {
+        private readonly EndPointEngineService _endPointEngineServcie;
+
+        public EndPointServerService(IEnumerable<IExternalService> externalSerivces)
+        {
+            // No output callback is passed, so the engine receives a null one.
+            _endPointEngineServcie = new EndPointEngineService((Action<object>)null, externalSerivces);
+        }
+
+        public string Name
+        {
+            get { return "SellIntegroServer"; }
+        }
+
+        public void Start()
+        {
+            _endPointEngineServcie.Start();
+        }
+
+        public void Stop()
+        {
+            _endPointEngineServcie.Stop();
+        }
+
+        /// <summary>
+        /// Returning null gives the remoting proxy an unlimited lease, so this object is not
+        /// collected while the host runs.
+        /// </summary>
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+    }
+}

@@ -12,12 +12,12 @@ namespace DrataRen.ApplicationService
     /// </summary>
     internal class EndPointServerService : MarshalByRefObject, IProgram
     {
-        private readonly EndPointEngineService _endPointEngineServcie;
+        private readonly EndPointEngineService _endPointEngineService;
 
-        public EndPointServerService(IEnumerable<IExternalService> externalSerivces)
+        public EndPointServerService(IEnumerable<IExternalService> externalServices)
         {
             // No output callback is passed, so the engine receives a null one.
-            _endPointEngineServcie = new EndPointEngineService((Action<object>)null, externalSerivces);
+            _endPointEngineService = new EndPointEngineService((Action<object>)null, externalServices);
         }
 
         public string Name
@@ -27,12 +27,12 @@ namespace DrataRen.ApplicationService
 
         public void Start()
         {
-            _endPointEngineServcie.Start();
+            _endPointEngineService.Start();
         }
 
         public void Stop()
         {
-            _endPointEngineServcie.Stop();
+            _endPointEngineService.Stop();
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace DrataRen.ApplicationService
         public EndPointServerService(IEnumerable<IExternalService> externalServices)
         {
             // No output callback is passed, so the engine receives a null one.
-            _endPointEngineService = new EndPointEngineService((Action<object>)null, externalServices);
+            _endPointEngineService = new EndPointEngineService(null, externalServices);
         }
 
         public string Name
